@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using Telerik.Windows.Controls.DragDrop;
+using Telerik.Windows.Controls.TreeView;
 
 namespace Example
 {
@@ -10,16 +10,16 @@ namespace Example
         /// Registered with the drag cue as owner type, not this class. Defaults to false, and
         /// AffectsRender redraws the cue on every change.
         /// </summary>
-        public static readonly DependencyProperty IsDisplayingCountProperty = DependencyProperty.RegisterAttached("IsDisplayingCount", typeof(bool), typeof(Telerik.Windows.Controls.TreeView.TreeViewDragCue), new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.AffectsRender));
+        public static readonly DependencyProperty IsDisplayingCountProperty = DependencyProperty.RegisterAttached("IsDisplayingCount", typeof(bool), typeof(TreeViewDragCue), new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.AffectsRender));
 
         /// <summary>
         /// XAML finds these accessors only by the Set/Get prefix plus the registered name.
         /// </summary>
-        public static void SetIsDisplayingCount(Telerik.Windows.Controls.TreeView.TreeViewDragCue element, bool value)
+        public static void SetIsDisplayingCount(TreeViewDragCue element, bool value)
         {
             element.SetValue(TreeViewDragCueProperties.IsDisplayingCountProperty, value);
         }
-        public static bool GetIsDisplayingCount(Telerik.Windows.Controls.TreeView.TreeViewDragCue element)
+        public static bool GetIsDisplayingCount(TreeViewDragCue element)
         {
             return (bool)element.GetValue(TreeViewDragCueProperties.IsDisplayingCountProperty);
         }
